@@ -10,7 +10,7 @@ public class SceneLoader : MonoBehaviour
 {
     public Image titleScreen;
     void Start() {
-
+        SceneManager.sceneLoaded += SceneLoaded;
 	}
     public void LoadScene(string nomeScena) {
 

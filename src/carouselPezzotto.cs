@@ -19,11 +19,9 @@ public class carouselPezzotto : MonoBehaviour
         immagini[pageIndex + 1].SetActive(true);
         testo.text = titoli[pageIndex + 1];
 
-        // Only the picture before the current one is hidden, so the current and new ones both stay
-        // active.
-        if (pageIndex > 0)
+        if (pageIndex >= 0)
         {
-            immagini[pageIndex - 1].SetActive(false);
+            immagini[pageIndex].SetActive(false);
         }
 
         pageIndex += 1;

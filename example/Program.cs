@@ -43,10 +43,12 @@ public static class Program
         pictures[1].SetActive(false);
         carousel.testo = New<Text>();
         carousel.NextImage();
+        carousel.NextImage();
         var next = $"{carousel.testo.text}, pictures {pictures[0].activeSelf} {pictures[1].activeSelf}";
         carousel.PrevImage();
         carousel.PrevImage();
-        Console.WriteLine($"Carousel: next {next}; back twice {carousel.testo.text}");
+        carousel.PrevImage();
+        Console.WriteLine($"Carousel: next twice {next}; back thrice {carousel.testo.text}");
 
         var closing = New<ActiveCanvasGroup>();
         var closingGroups = new[] { closing.testoFine1 = Hidden(), closing.testoFine2 = Hidden(), closing.button = Hidden() };

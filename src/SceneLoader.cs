@@ -9,6 +9,7 @@ public class SceneLoader : MonoBehaviour
 
 {
     public Image titleScreen;
+    IEnumerator titolo;
     void Start() {
         SceneManager.sceneLoaded += SceneLoaded;
 	}
@@ -18,7 +19,7 @@ public class SceneLoader : MonoBehaviour
       {
           titleScreen.gameObject.SetActive(true);
         
-           StartCoroutine(ShowTitle());
+           StartCoroutine(titolo = ShowTitle());
 
        }  
        // Loading asynchronously lets the title screen stay visible while the scene loads.
@@ -36,7 +37,7 @@ public class SceneLoader : MonoBehaviour
 		titleScreen.gameObject.SetActive(false);
          Destroy(titleScreen);
      }
-        StopCoroutine(ShowTitle());
+        StopCoroutine(titolo);
 
     }
 

@@ -16,6 +16,7 @@ public class carouselPezzotto : MonoBehaviour
 
     public void NextImage()
     {
+        if (pageIndex + 1 >= immagini.Length) return;
         immagini[pageIndex + 1].SetActive(true);
         testo.text = titoli[pageIndex + 1];
 
@@ -30,6 +31,7 @@ public class carouselPezzotto : MonoBehaviour
 
     public void PrevImage()
     {
+        if (pageIndex < 0) return;
         // Stepping back from picture 0 hides it and leaves pageIndex at -1.
         if (pageIndex == 0)
         {

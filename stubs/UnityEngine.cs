@@ -93,19 +93,19 @@ namespace UnityEngine.UI
 
 namespace UnityEngine.SceneManagement
 {
-    public struct Scene { public string name; }
+    public struct Scene { }
 
     public enum LoadSceneMode { Single }
 
     public static class SceneManager
     {
         public static event Action<Scene, LoadSceneMode> sceneLoaded;
-        public static void LoadSceneAsync(string sceneName) => Engine.StartRoutine(Load(sceneName));
+        public static void LoadSceneAsync(string sceneName) => Engine.StartRoutine(Load());
 
-        static IEnumerator Load(string sceneName)
+        static IEnumerator Load()
         {
             yield return null;
-            sceneLoaded?.Invoke(new Scene { name = sceneName }, LoadSceneMode.Single);
+            sceneLoaded?.Invoke(new Scene(), LoadSceneMode.Single);
         }
     }
 }

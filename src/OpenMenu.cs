@@ -12,9 +12,8 @@ public class OpenMenu : MonoBehaviour
 	}	
 	public void optionMenu()
     {
-        // Expects a Pause on this same GameObject; without one, the next call throws.
-        var pause = GetComponent<Pause>();
-        pause.PauseGame();
+        // Expects a Pause on this same GameObject; without one, this call throws.
+        GetComponent<Pause>().PauseGame();
     }
     void Update()
 	{

@@ -30,7 +30,7 @@ public class SceneLoader : MonoBehaviour
     /// Its parameters match SceneManager.sceneLoaded, so it can handle that event to hide the title
     /// screen.
     /// </summary>
-    public void SceneLoaded(Scene nomeScena, LoadSceneMode loadSceneMode)
+    public void SceneLoaded(Scene scena, LoadSceneMode loadSceneMode)
     {
 
      if (titleScreen != null){
